@@ -8,5 +8,8 @@ namespace Migrations.Workflow.Migrations
 {
     public partial class AddForeignKeyOnCancelRequestNumber : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+        }
     }
 }

@@ -14,6 +14,24 @@ namespace Migrations.Workflow.Migrations
     [Migration("20260329133551_addColumn_TermsAndConditionsFileName_To_WfRequestType")]
     public partial class addColumn_TermsAndConditionsFileName_To_WfRequestType : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AddColumn<string>(
+                name: "TERMS_AND_CONDITIONS_FILE_NAME",
+                schema: "public",
+                table: "WF_REQUEST_TYPE",
+                type: "character varying",
+                nullable: true);
+        }
+
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropColumn(
+                name: "TERMS_AND_CONDITIONS_FILE_NAME",
+                schema: "public",
+                table: "WF_REQUEST_TYPE");
+        }
+
         /// <summary>
         /// Describes the whole schema as it stands once this migration is applied. EF Core compares
         /// against this model when the next migration is added. If this model stops matching the
