@@ -1666,7 +1666,7 @@ namespace Migrations.Workflow.Migrations
                     b.ToTable("q_dossier");
                 });
 
-            modelBuilder.Entity("DAL.Workflow.Models.WfPvrPropApp", b =>
+            modelBuilder.Entity("DAL.Workflow.Models.WfPropApp", b =>
                 {
                     b.HasOne("DAL.Workflow.Models.WfRequestType", "WfRequestType")
                         .WithMany("ListWfPropApp")
@@ -1873,7 +1873,7 @@ namespace Migrations.Workflow.Migrations
                         .WithMany("ListWfTypeServiceAct")
                         .HasForeignKey("WfActId");
 
-                    b.HasOne("DAL.Workflow.Models.WfServiceType", "WfTypeReq")
+                    b.HasOne("DAL.Workflow.Models.WfRequestType", "WfTypeReq")
                         .WithMany("ListWfTypeServiceAct")
                         .HasForeignKey("WfTypeReqId");
 
