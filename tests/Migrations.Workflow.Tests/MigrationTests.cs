@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using DAL.Workflow.ApplicationContext;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
