@@ -17,7 +17,7 @@ namespace Migrations.Workflow.Tests
                 Assert.NotNull(entityType.FindAnnotation("Relational:TableName")));
 
             IEntityType Principal(string table, string column) => model.GetEntityTypes()
-                .Where(entityType => (string)entityType.FindAnnotation("Relational:TableName")?.Value == table)
+                .Where(entityType => entityType.GetTableName() == table)
                 .SelectMany(entityType => entityType.GetForeignKeys())
                 .Single(foreignKey => foreignKey.Properties.Single().GetColumnName() == column)
                 .PrincipalEntityType;
